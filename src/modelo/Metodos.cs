@@ -32,6 +32,15 @@ namespace NigthNav.modelo
             return output;
         }
 
+        // Muestra un formulario sin borde dentro de un panel
+        public static void MostrarEnPanel(Control panel, Form f)
+        {
+            f.TopLevel = false;
+            f.FormBorderStyle = FormBorderStyle.None;
+            panel.Controls.Add(f);
+            f.Show();
+        }
+
         // Muestra un mensaje toast en los dispositivos windows 10
         public static void MostrarToast(string titulo, string mensaje)
         {

@@ -15,10 +15,10 @@ namespace NigthNav.modelo.dao
         {
             connection = new MySqlConnection();
             string baseDeDatos = "DB_NAME";
-            string servidor = "db-host.example";
+            string servidor = System.Configuration.ConfigurationManager.AppSettings["servidorBD"];
             string usuario = "DB_USER";
             string password = "DB_PASSWORD";
-            string puerto = "3306";
+            string puerto = System.Configuration.ConfigurationManager.AppSettings["puertoBD"];
 
             // Built with MySQL keys server, port, user id, password and database, all separated by
             // semicolons.

@@ -9,8 +9,8 @@ namespace NigthNav.modelo.serviciosCorreo
         {
             this.senderMail = "soporte@correo.example";
             this.password = "SMTP_PASSWORD";
-            this.host = "smtp.gmail.com";
-            this.port = 587;
+            this.host = System.Configuration.ConfigurationManager.AppSettings["hostCorreo"];
+            this.port = int.Parse(System.Configuration.ConfigurationManager.AppSettings["puertoCorreo"]);
             this.ssl = true;
             initializeSmtpClient();
         }

@@ -1,0 +1,72 @@
+namespace NigthNav.vista
+{
+    partial class FrmPrincipal
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.MenuPrincipal = new System.Windows.Forms.MenuStrip();
+            this.MenuMisLocales = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuSolicitarLocal = new System.Windows.Forms.ToolStripMenuItem();
+            this.PanelContenido = new System.Windows.Forms.Panel();
+            this.MenuPrincipal.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // MenuPrincipal
+            // 
+            this.MenuPrincipal.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.MenuMisLocales,
+            this.MenuSolicitarLocal});
+            this.MenuPrincipal.Location = new System.Drawing.Point(0, 0);
+            this.MenuPrincipal.Name = "MenuPrincipal";
+            this.MenuPrincipal.Size = new System.Drawing.Size(900, 28);
+            // 
+            // MenuMisLocales
+            // 
+            this.MenuMisLocales.Name = "MenuMisLocales";
+            this.MenuMisLocales.Text = "Mis locales";
+            this.MenuMisLocales.Click += new System.EventHandler(this.MenuMisLocales_Click);
+            // 
+            // MenuSolicitarLocal
+            // 
+            this.MenuSolicitarLocal.Name = "MenuSolicitarLocal";
+            this.MenuSolicitarLocal.Text = "Solicitar local";
+            this.MenuSolicitarLocal.Click += new System.EventHandler(this.MenuSolicitarLocal_Click);
+            // 
+            // PanelContenido
+            // 
+            this.PanelContenido.BackColor = System.Drawing.Color.Gainsboro;
+            this.PanelContenido.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.PanelContenido.Name = "PanelContenido";
+            // 
+            // FrmPrincipal
+            // 
+            this.ClientSize = new System.Drawing.Size(900, 700);
+            this.Controls.Add(this.PanelContenido);
+            this.Controls.Add(this.MenuPrincipal);
+            this.MainMenuStrip = this.MenuPrincipal;
+            this.Name = "FrmPrincipal";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "NigthNav";
+            this.MenuPrincipal.ResumeLayout(false);
+            this.MenuPrincipal.PerformLayout();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        private System.Windows.Forms.MenuStrip MenuPrincipal;
+        private System.Windows.Forms.ToolStripMenuItem MenuMisLocales;
+        private System.Windows.Forms.ToolStripMenuItem MenuSolicitarLocal;
+        private System.Windows.Forms.Panel PanelContenido;
+    }
+}
