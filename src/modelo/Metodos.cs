@@ -41,6 +41,13 @@ namespace NigthNav.modelo
             f.Show();
         }
 
+        // Cierra los formularios de un panel; al liberarlos salen del panel
+        public static void VaciarPanel(Control panel)
+        {
+            while (panel.Controls.Count > 0)
+                panel.Controls[0].Dispose();
+        }
+
         // Muestra un mensaje toast en los dispositivos windows 10
         public static void MostrarToast(string titulo, string mensaje)
         {

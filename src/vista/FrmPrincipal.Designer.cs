@@ -16,6 +16,9 @@ namespace NigthNav.vista
         private void InitializeComponent()
         {
             this.MenuPrincipal = new System.Windows.Forms.MenuStrip();
+            this.MenuLocales = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuHistorial = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuAdministracion = new System.Windows.Forms.ToolStripMenuItem();
             this.MenuMisLocales = new System.Windows.Forms.ToolStripMenuItem();
             this.MenuSolicitarLocal = new System.Windows.Forms.ToolStripMenuItem();
             this.PanelContenido = new System.Windows.Forms.Panel();
@@ -25,11 +28,32 @@ namespace NigthNav.vista
             // MenuPrincipal
             // 
             this.MenuPrincipal.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.MenuLocales,
+            this.MenuHistorial,
             this.MenuMisLocales,
-            this.MenuSolicitarLocal});
+            this.MenuSolicitarLocal,
+            this.MenuAdministracion});
             this.MenuPrincipal.Location = new System.Drawing.Point(0, 0);
             this.MenuPrincipal.Name = "MenuPrincipal";
             this.MenuPrincipal.Size = new System.Drawing.Size(900, 28);
+            // 
+            // MenuLocales
+            // 
+            this.MenuLocales.Name = "MenuLocales";
+            this.MenuLocales.Text = "Locales";
+            this.MenuLocales.Click += new System.EventHandler(this.MenuLocales_Click);
+            // 
+            // MenuHistorial
+            // 
+            this.MenuHistorial.Name = "MenuHistorial";
+            this.MenuHistorial.Text = "Historial";
+            this.MenuHistorial.Click += new System.EventHandler(this.MenuHistorial_Click);
+            // 
+            // MenuAdministracion
+            // 
+            this.MenuAdministracion.Name = "MenuAdministracion";
+            this.MenuAdministracion.Text = "Administración";
+            this.MenuAdministracion.Click += new System.EventHandler(this.MenuAdministracion_Click);
             // 
             // MenuMisLocales
             // 
@@ -65,6 +89,9 @@ namespace NigthNav.vista
         }
 
         private System.Windows.Forms.MenuStrip MenuPrincipal;
+        private System.Windows.Forms.ToolStripMenuItem MenuLocales;
+        private System.Windows.Forms.ToolStripMenuItem MenuHistorial;
+        private System.Windows.Forms.ToolStripMenuItem MenuAdministracion;
         private System.Windows.Forms.ToolStripMenuItem MenuMisLocales;
         private System.Windows.Forms.ToolStripMenuItem MenuSolicitarLocal;
         private System.Windows.Forms.Panel PanelContenido;

@@ -20,9 +20,7 @@ namespace NigthNav.vista
 
         public void MostrarFormEnPanel(Form f)
         {
-            // Disposing the form shown before also takes it out of the panel.
-            while (PanelContenido.Controls.Count > 0)
-                PanelContenido.Controls[0].Dispose();
+            Metodos.VaciarPanel(PanelContenido);
             f.Dock = DockStyle.Fill;
             Metodos.MostrarEnPanel(PanelContenido, f);
         }
@@ -32,6 +30,22 @@ namespace NigthNav.vista
         {
             usuario = UsuarioDAO.UsuarioPorID(usuario.Id);
             MenuMisLocales.Visible = usuario.Tipo.Name == "Administrador";
+            MenuAdministracion.Visible = UsuarioDAO.EsAdmin(usuario.User, usuario.Pass);
+        }
+
+        private void MenuLocales_Click(object sender, EventArgs e)
+        {
+            MostrarFormEnPanel(new FrmLocales(usuario));
+        }
+
+        private void MenuHistorial_Click(object sender, EventArgs e)
+        {
+            MostrarFormEnPanel(new FrmHistorial(usuario));
+        }
+
+        private void MenuAdministracion_Click(object sender, EventArgs e)
+        {
+            MostrarFormEnPanel(new FrmAdmin());
         }
 
         private void MenuMisLocales_Click(object sender, EventArgs e)

@@ -1,17 +1,15 @@
-using System.Windows.Forms;
-using NigthNav.modelo;
+using System.Linq;
 using NigthNav.modelo.dao;
 using NigthNav.modelo.data;
 
 namespace NigthNav.vista.subForms.vistas
 {
-    public partial class FrmMisLocales : Form
+    public class FrmMisLocales : FrmListaLocales
     {
         public FrmMisLocales(Usuario usuario)
         {
-            InitializeComponent();
-            foreach (Local l in LocalDAO.SelectLocalesUsuario(usuario))
-                Metodos.MostrarEnPanel(PanelLocales, new FrmVistaLocalAdmin(l));
+            Text = "Mis locales";
+            MostrarTarjetas(LocalDAO.SelectLocalesUsuario(usuario).Select(l => new FrmVistaLocalAdmin(l)));
         }
 
         public void AbrirLocalEditar(Local l)

@@ -1,6 +1,6 @@
 namespace NigthNav.vista.subForms.vistas
 {
-    partial class FrmMisLocales
+    partial class FrmListaLocales
     {
         private System.ComponentModel.IContainer components = null;
 
@@ -26,15 +26,15 @@ namespace NigthNav.vista.subForms.vistas
             this.PanelLocales.Name = "PanelLocales";
             this.PanelLocales.WrapContents = false;
             // 
-            // FrmMisLocales
+            // FrmListaLocales
             // 
             this.ClientSize = new System.Drawing.Size(900, 670);
             this.Controls.Add(this.PanelLocales);
-            this.Name = "FrmMisLocales";
-            this.Text = "Mis locales";
+            this.Name = "FrmListaLocales";
+            this.Text = "Locales";
             this.ResumeLayout(false);
         }
 
-        private System.Windows.Forms.FlowLayoutPanel PanelLocales;
+        protected System.Windows.Forms.FlowLayoutPanel PanelLocales;
     }
 }
