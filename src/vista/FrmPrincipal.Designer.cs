@@ -19,6 +19,7 @@ namespace NigthNav.vista
             this.MenuLocales = new System.Windows.Forms.ToolStripMenuItem();
             this.MenuHistorial = new System.Windows.Forms.ToolStripMenuItem();
             this.MenuAdministracion = new System.Windows.Forms.ToolStripMenuItem();
+            this.MenuCambiarCorreo = new System.Windows.Forms.ToolStripMenuItem();
             this.MenuMisLocales = new System.Windows.Forms.ToolStripMenuItem();
             this.MenuSolicitarLocal = new System.Windows.Forms.ToolStripMenuItem();
             this.PanelContenido = new System.Windows.Forms.Panel();
@@ -32,7 +33,8 @@ namespace NigthNav.vista
             this.MenuHistorial,
             this.MenuMisLocales,
             this.MenuSolicitarLocal,
-            this.MenuAdministracion});
+            this.MenuAdministracion,
+            this.MenuCambiarCorreo});
             this.MenuPrincipal.Location = new System.Drawing.Point(0, 0);
             this.MenuPrincipal.Name = "MenuPrincipal";
             this.MenuPrincipal.Size = new System.Drawing.Size(900, 28);
@@ -54,6 +56,12 @@ namespace NigthNav.vista
             this.MenuAdministracion.Name = "MenuAdministracion";
             this.MenuAdministracion.Text = "Administración";
             this.MenuAdministracion.Click += new System.EventHandler(this.MenuAdministracion_Click);
+            // 
+            // MenuCambiarCorreo
+            // 
+            this.MenuCambiarCorreo.Name = "MenuCambiarCorreo";
+            this.MenuCambiarCorreo.Text = "Cambiar correo";
+            this.MenuCambiarCorreo.Click += new System.EventHandler(this.MenuCambiarCorreo_Click);
             // 
             // MenuMisLocales
             // 
@@ -92,6 +100,7 @@ namespace NigthNav.vista
         private System.Windows.Forms.ToolStripMenuItem MenuLocales;
         private System.Windows.Forms.ToolStripMenuItem MenuHistorial;
         private System.Windows.Forms.ToolStripMenuItem MenuAdministracion;
+        private System.Windows.Forms.ToolStripMenuItem MenuCambiarCorreo;
         private System.Windows.Forms.ToolStripMenuItem MenuMisLocales;
         private System.Windows.Forms.ToolStripMenuItem MenuSolicitarLocal;
         private System.Windows.Forms.Panel PanelContenido;

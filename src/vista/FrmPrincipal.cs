@@ -48,6 +48,11 @@ namespace NigthNav.vista
             MostrarFormEnPanel(new FrmAdmin());
         }
 
+        private void MenuCambiarCorreo_Click(object sender, EventArgs e)
+        {
+            MostrarFormEnPanel(new FrmCambiarCorreo(usuario));
+        }
+
         private void MenuMisLocales_Click(object sender, EventArgs e)
         {
             MostrarFormEnPanel(new FrmMisLocales(usuario));

@@ -15,7 +15,8 @@ namespace NigthNav.vista.subForms.ventanasEmergentes
             this.codigoConfirmacion = codigo;
             this.nombreUsuario = nombreUsuario;
             this.correoUsuario = correoUsuario;
-            this.KeyDown += FrmConfirmarCorreo_KeyDown;
+            // The Designer subscribes KeyDown; the form sees Enter first, while TxtCodigo has the focus.
+            this.KeyPreview = true;
         }
 
         //Métodos para mover el form
@@ -76,7 +77,7 @@ namespace NigthNav.vista.subForms.ventanasEmergentes
         private void LinkRepetirCorreo_Click(object sender, LinkLabelLinkClickedEventArgs e)
         {
             this.Cursor = Cursors.WaitCursor;
-            UsuarioDAO.GenerarCodigoConfirmacion(correoUsuario);
+            this.codigoConfirmacion = UsuarioDAO.GenerarCodigoConfirmacion(correoUsuario);
             MostrarToast("El correo ha sido enviado de nuevo correctamente");
             this.Cursor = Cursors.Default;
         }
