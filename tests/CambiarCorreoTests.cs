@@ -1,3 +1,4 @@
+using System.Reflection;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using NigthNav.modelo.dao;
@@ -44,9 +45,9 @@ namespace NigthNav.Tests
                 dialogo = Dialogo(u, otro);
                 TextBox codigo = Ui.Campo<TextBox>(dialogo, "TxtCodigo");
                 codigo.Text = Codigo(otro);
-                codigo.Focus();
-                SendKeys.SendWait("{ENTER}");
-                Application.DoEvents();
+                // The key as X delivers it to the focused box: WM_KEYDOWN with Enter.
+                Message enter = Message.Create(codigo.Handle, 0x100, (System.IntPtr)Keys.Enter, System.IntPtr.Zero);
+                typeof(TextBox).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(codigo, new object[] { enter });
                 Assert.True(dialogo.IsDisposed);
                 Assert.Equal(otro, CorreoGuardado(u));
             });

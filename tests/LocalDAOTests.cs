@@ -147,7 +147,7 @@ namespace NigthNav.Tests
             Usuario u = Datos.NuevoUsuario(), otro = Datos.NuevoUsuario();
             Local antes = Datos.NuevoLocal(Datos.NuevoUsuario()), despues = Datos.NuevoLocal(Datos.NuevoUsuario());
             UsuarioDAO.InsertarBusqueda(antes, u);
-            System.Threading.Thread.Sleep(1100);
+            Datos.Escalar("UPDATE busqueda SET fecha = fecha - INTERVAL 1 DAY WHERE usuario = @p0", u.Id);
             UsuarioDAO.InsertarBusqueda(despues, u);
             UsuarioDAO.InsertarBusqueda(despues, otro);
             Assert.Equal(new[] { despues.Id, antes.Id }, LocalDAO.SelectLocalesHistorial(u).Select(l => l.Id));

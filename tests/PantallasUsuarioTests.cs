@@ -120,6 +120,7 @@ namespace NigthNav.Tests
             Local l = Datos.NuevoLocal(Datos.NuevoUsuario(), estilo: 2, tipo: 3);
             Local antes = Datos.NuevoLocal(Datos.NuevoUsuario());
             UsuarioDAO.InsertarBusqueda(antes, u);
+            Datos.Escalar("UPDATE busqueda SET fecha = fecha - INTERVAL 1 DAY WHERE usuario = @p0", u.Id);
             EventoDAO.InsertarEvento(new Evento(0, "Sesion", 6, System.DateTime.Today.ToString("yyyy-MM-dd"), "22:00", l));
             Ui.Hilo(() =>
             {
