@@ -73,7 +73,6 @@ namespace NigthNav.vista.subForms.vistas
             }
             Local l = new Local(local == null ? 0 : local.Id, nombre, TxtUbi.Text.Trim(), aforo, precio, (EstiloMusica)CmbEstiloMusica.SelectedItem,
                 (TipoLocal)CmbTipoLocal.SelectedItem, usuario, TxtEnlace.Text.Trim()) { Imagen = imagen };
-            FrmPrincipal f = ParentForm as FrmPrincipal;
             if (local == null)
             {
                 LocalDAO.InsertarLocal(l);
@@ -84,6 +83,7 @@ namespace NigthNav.vista.subForms.vistas
             {
                 LocalDAO.EditarLocal(l);
                 Metodos.MostrarToast("Local guardado", "Has guardado los cambios de " + nombre + ".");
+                FrmPrincipal f = ParentForm as FrmPrincipal;
                 f.MostrarFormEnPanel(new FrmMisLocales(usuario));
             }
         }
