@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
+using MySql.Data.MySqlClient;
 using NigthNav.modelo;
 using NigthNav.modelo.dao;
 using NigthNav.modelo.data;
@@ -31,6 +32,7 @@ namespace NigthNav.Tests
             Assert.Equal(0, Convert.ToInt32(Datos.Escalar("SELECT MAX(aprobado) FROM local WHERE administrador = @p0", u.Id)));
             Assert.True(LocalDAO.ComprobarNombreLocal(sinImagen));
             Assert.False(LocalDAO.ComprobarNombreLocal(Datos.Unico("Libre ")));
+            Assert.Contains("Data too long", Assert.Throws<MySqlException>(() => LocalDAO.InsertarLocal(Nuevo(u, new string('x', 101), null))).Message);
         }
 
         [Fact]
@@ -85,6 +87,7 @@ namespace NigthNav.Tests
             Assert.Equal(new object[] { nombre + " 2", "Otra calle", 75, 12.0, "Rock", "Bar de copas", "otra.test" },
                 new object[] { editado.Nombre, editado.Ubi, editado.Aforo, editado.Precio, editado.Musica.Nombre, editado.LocalTipo.Nombre, editado.Enlace });
             Assert.Equal(Color.Red.ToArgb(), ((Bitmap)editado.Imagen).GetPixel(1, 1).ToArgb());
+            Assert.Contains("Data too long", Assert.Throws<MySqlException>(() => LocalDAO.EditarLocal(new Local(l.Id, new string('x', 101), "Otra calle", 75, 12, new EstiloMusica(3, ""), new TipoLocal(3, ""), u, "otra.test"))).Message);
         }
 
         [Fact]
@@ -164,6 +167,10 @@ namespace NigthNav.Tests
             Assert.Equal(3, LocalDAO.BuscarReputacionAnterior(u, despues));
             Assert.Equal(0, LocalDAO.BuscarReputacionAnterior(u, antes));
             Assert.Equal(4, Convert.ToInt32(Datos.Escalar("SELECT reputacion FROM local WHERE id = @p0", despues.Id)));
+
+            UsuarioDAO.DarReputacionLocal(antes, u, 2);
+            UsuarioDAO.DarReputacionLocal(antes, u, 0);
+            Assert.Equal(0, Convert.ToInt32(Datos.Escalar("SELECT reputacion FROM local WHERE id = @p0", antes.Id)));
         }
 
         [Fact]

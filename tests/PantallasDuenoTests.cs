@@ -150,6 +150,9 @@ namespace NigthNav.Tests
                 Assert.True(Visible(principal, "MenuMisLocales"));
 
                 Ui.Responder(() => Ui.Pulsar(Tarjetas(principal)[0], "PctBorrar_Click"), DialogResult.Yes);
+                // The second toast's balloon closes the first one's, whose icon then leaves the tray.
+                Application.DoEvents();
+                Assert.False(Ui.IconoEnBandeja("El local " + primero.Nombre + " ha sido eliminado correctamente"));
                 Assert.Empty(Tarjetas(principal));
                 Assert.False(Visible(principal, "MenuMisLocales"));
                 principal.Close();

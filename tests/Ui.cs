@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
@@ -40,6 +41,18 @@ namespace NigthNav.Tests
             if (globo == null) return;
             globo.Dispose();
             campo.SetValue(tema, null);
+        }
+
+        /// <summary>
+        /// Whether a toast's tray icon with this text is still in the tray. Mono keeps every
+        /// icon's window in its table of handles, and hides it when the icon is released.
+        /// </summary>
+        public static bool IconoEnBandeja(string texto)
+        {
+            Hashtable ventanas = (Hashtable)typeof(Form).Assembly.GetType("System.Windows.Forms.Hwnd").GetField("windows", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            lock (ventanas)
+                return ventanas.Keys.Cast<IntPtr>().Select(Control.FromHandle).Where(c => c != null && c.GetType().Name == "NotifyIconWindow")
+                    .Select(c => Campo<NotifyIcon>(c, "owner")).Any(n => n.BalloonTipText == texto && Campo<bool>(n, "systray_active"));
         }
 
         static FieldInfo Campo(Type tipo, string nombre)

@@ -53,6 +53,7 @@ namespace NigthNav.modelo
         {
             // A new tray icon is created on every call, and the balloon is asked to stay 2000 ms.
             NotifyIcon notifyIcon = new NotifyIcon();
+            LiberarIconoAlCerrar(notifyIcon);
             //Activo el icono de notificaciones
             notifyIcon.Visible = true;
             //Establezco el icono
@@ -76,7 +77,19 @@ namespace NigthNav.modelo
                 BalloonTipTitle = titulo, //Establezco el título
                 BalloonTipText = mensaje //Establezco el texto
             };
+            LiberarIconoAlCerrar(notifyIcon);
             notifyIcon.ShowBalloonTip(2000); //Muestro el mensaje
+        }
+
+        // Libera el icono de un toast cuando su globo se cierra o se pulsa
+        public static void LiberarIconoAlCerrar(NotifyIcon icono)
+        {
+            // Disposing inside the event would re-enter the closing balloon, which throws under
+            // Mono, so the release waits for the timer's next tick.
+            Timer reloj = new Timer { Interval = 1 };
+            reloj.Tick += (s, e) => { reloj.Dispose(); icono.Dispose(); };
+            icono.BalloonTipClosed += (s, e) => reloj.Start();
+            icono.BalloonTipClicked += (s, e) => reloj.Start();
         }
 
         /// <summary>
@@ -105,11 +118,9 @@ namespace NigthNav.modelo
         {
             Image imagen;
             // Null bytes make the stream constructor throw, and bytes that are not an image make
-            // FromStream throw. The DAOs call this only after a DBNull check.
-            using (var ms = new MemoryStream(arrayImg))
-            {
-                imagen = Image.FromStream(ms);
-            }
+            // FromStream throw. The DAOs call this only after a DBNull check. The stream stays
+            // open, because the image reads from it for as long as it lives.
+            imagen = Image.FromStream(new MemoryStream(arrayImg));
             return imagen;
         }
 

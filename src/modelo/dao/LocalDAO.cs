@@ -61,12 +61,14 @@ namespace NigthNav.modelo.dao
                     }
                     catch (Exception)
                     {
+                        // Without an image there is nothing to drop, so the error goes to the caller.
+                        if (l.Imagen == null) throw;
                         Metodos.MostrarToastError("Error en la imagen", "La imagen no se ha podido guardar, se quedará sin imagen.");
                         l.Imagen = null;
-                        // Any exception from the insert is taken as an image failure: the caller's
-                        // Local loses its Imagen and the row is inserted again through the
-                        // no-image branch. The retry opens its own connection while this one is
-                        // still open.
+                        // An exception from the insert with an image is taken as an image failure:
+                        // the caller's Local loses its Imagen and the row is inserted again, once,
+                        // through the no-image branch. The retry opens its own connection while
+                        // this one is still open.
                         InsertarLocal(l);
                     }
                 }
@@ -181,9 +183,10 @@ namespace NigthNav.modelo.dao
                     }
                     catch (Exception)
                     {
+                        if (l.Imagen == null) throw;
                         l.Imagen = null;
-                        // The retry takes the null-image query, which keeps the previously stored
-                        // image and still saves the other fields.
+                        // The one retry takes the null-image query, which keeps the previously
+                        // stored image and still saves the other fields.
                         EditarLocal(l);
                     }
                 }
@@ -266,7 +269,8 @@ namespace NigthNav.modelo.dao
                     cmd.Connection = conexion;
                     // Ratings of 0 or NULL are treated as "not rated" and excluded from the mean.
                     // For example, ratings 3 and 4 average 3.5, and ROUND gives 4. The aggregate
-                    // always returns one row, so Read() succeeds even when nothing matches.
+                    // always returns one row, so Read() succeeds even when nothing matches; its
+                    // media is then NULL, and the local goes back to 0, "not rated".
                     string query = "SELECT ROUND(AVG(reputacion),0) AS 'media' FROM busqueda WHERE local = " + l.Id.ToString() + " AND reputacion != 0 AND reputacion IS NOT NULL";
                     cmd.CommandText = query;
 
@@ -274,7 +278,7 @@ namespace NigthNav.modelo.dao
                     {
                         if (req.Read())
                         {
-                            int media = Convert.ToInt32(req["media"]);
+                            int media = req["media"] == DBNull.Value ? 0 : Convert.ToInt32(req["media"]);
 
                             // The rounded mean overwrites local.reputacion. It is not added to the
                             // previous value.
@@ -470,10 +474,10 @@ namespace NigthNav.modelo.dao
                 using (MySqlCommand cmd = new MySqlCommand())
                 {
                     cmd.Connection = conexion;
-                    // DISTINCT removes repeated locales when the user has several busqueda rows
-                    // for one local. LIMIT caps the history at 20 locales, ordered by the date of
-                    // the search.
-                    string query = "SELECT DISTINCT l.id, l.nombre, l.ubi, l.aforo, l.precio, l.reputacion, l.enlace, l.imagen, e.id AS 'estilo_id', e.nombre AS 'estilo_nombre', t.id AS 'tipo_id', t.tipo AS 'tipo_nombre' FROM local l, tipo_local t, estilo_musica e, busqueda b WHERE l.tipo_local = t.id AND l.estilo_musica = e.id AND b.local = l.id AND b.usuario = " + user.Id.ToString() + " AND aprobado = 1  ORDER BY b.fecha DESC LIMIT 20";
+                    // b.fecha is selected because MySQL rejects DISTINCT with an ORDER BY on a
+                    // column outside the list. LIMIT caps the history at 20 locales, ordered by the
+                    // date of the search.
+                    string query = "SELECT DISTINCT l.id, l.nombre, l.ubi, l.aforo, l.precio, l.reputacion, l.enlace, l.imagen, e.id AS 'estilo_id', e.nombre AS 'estilo_nombre', t.id AS 'tipo_id', t.tipo AS 'tipo_nombre', b.fecha FROM local l, tipo_local t, estilo_musica e, busqueda b WHERE l.tipo_local = t.id AND l.estilo_musica = e.id AND b.local = l.id AND b.usuario = " + user.Id.ToString() + " AND aprobado = 1  ORDER BY b.fecha DESC LIMIT 20";
                     cmd.CommandText = query;
 
                     using (MySqlDataReader req = cmd.ExecuteReader())
@@ -666,8 +670,9 @@ namespace NigthNav.modelo.dao
                 {
                     cmd.Connection = conexion;
                     // Unlike the other listings, this query does not filter on aprobado, so liked
-                    // locales that are pending approval are also returned.
-                    string query = "SELECT DISTINCT l.id, l.nombre, l.ubi, l.aforo, l.precio, l.reputacion, l.enlace, l.imagen, e.id AS 'estilo_id', e.nombre AS 'estilo_nombre', t.id AS 'tipo_id', t.tipo AS 'tipo_nombre' FROM local l, tipo_local t, estilo_musica e, busqueda b WHERE l.tipo_local = t.id AND l.estilo_musica = e.id AND b.local = l.id AND gusta = '1'" +
+                    // locales that are pending approval are also returned. b.fecha is selected for
+                    // the ORDER BY, as in SelectLocalesHistorial.
+                    string query = "SELECT DISTINCT l.id, l.nombre, l.ubi, l.aforo, l.precio, l.reputacion, l.enlace, l.imagen, e.id AS 'estilo_id', e.nombre AS 'estilo_nombre', t.id AS 'tipo_id', t.tipo AS 'tipo_nombre', b.fecha FROM local l, tipo_local t, estilo_musica e, busqueda b WHERE l.tipo_local = t.id AND l.estilo_musica = e.id AND b.local = l.id AND gusta = '1'" +
                                     "AND b.usuario = "+ user.Id.ToString() + " ORDER BY b.fecha DESC";
                     cmd.CommandText = query;
 

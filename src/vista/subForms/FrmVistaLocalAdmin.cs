@@ -124,6 +124,7 @@ namespace NigthNav.vista.subForms
             // Visible must be true or the balloon does not show; 2000 ms is the requested display
             // time.
             NotifyIcon mNotifyIcon = new NotifyIcon();
+            Metodos.LiberarIconoAlCerrar(mNotifyIcon);
             mNotifyIcon.Visible = true;
             mNotifyIcon.Icon = SystemIcons.Information;
             mNotifyIcon.BalloonTipIcon = ToolTipIcon.Info;
@@ -136,9 +137,9 @@ namespace NigthNav.vista.subForms
 
         private void PctUbi_Click(object sender, EventArgs e)
         {
-            // Spaces become '+' for the query string, so "Calle Mayor 5" is sent as
-            // "Calle+Mayor+5".
-            string ubiGoogle = l.Ubi.Replace(" ", "+");
+            // The address is encoded for the query string, so "Calle Mayor 5" is sent as
+            // "Calle+Mayor+5" and "&" or "#" stay part of it.
+            string ubiGoogle = System.Net.WebUtility.UrlEncode(l.Ubi);
             string url = "https://www.google.com/maps/search/?api=1&query="+ ubiGoogle;
 
             // On .NET Framework, starting a URL opens it in the default browser.

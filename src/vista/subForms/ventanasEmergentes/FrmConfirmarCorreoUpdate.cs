@@ -86,6 +86,7 @@ namespace NigthNav.vista.subForms.ventanasEmergentes
         private void MostrarToast(string mensaje)
         {
             NotifyIcon notifyIcon = new NotifyIcon();
+            modelo.Metodos.LiberarIconoAlCerrar(notifyIcon);
             notifyIcon.Visible = true;
             notifyIcon.Icon = System.Drawing.SystemIcons.Information;
             notifyIcon.BalloonTipIcon = ToolTipIcon.Info;

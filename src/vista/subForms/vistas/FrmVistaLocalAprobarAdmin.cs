@@ -122,7 +122,7 @@ namespace NigthNav.vista.subForms.vistas
 
         private void PctUbi_Click(object sender, EventArgs e)
         {
-            string dir = l.Ubi.Replace(" " ,"+");
+            string dir = System.Net.WebUtility.UrlEncode(l.Ubi);
             string ruta = "https://www.google.com/maps/search/?api=1&query="+dir;
             Process.Start(ruta);
         }
