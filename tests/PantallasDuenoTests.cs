@@ -151,8 +151,9 @@ namespace NigthNav.Tests
 
                 Ui.Responder(() => Ui.Pulsar(Tarjetas(principal)[0], "PctBorrar_Click"), DialogResult.Yes);
                 // The second toast's balloon closes the first one's, whose icon then leaves the tray.
-                Application.DoEvents();
-                Assert.False(Ui.IconoEnBandeja("El local " + primero.Nombre + " ha sido eliminado correctamente"));
+                string aviso = "El local " + primero.Nombre + " ha sido eliminado correctamente";
+                for (int i = 0; i < 50 && Ui.IconoEnBandeja(aviso); i++) { System.Threading.Thread.Sleep(20); Application.DoEvents(); }
+                Assert.False(Ui.IconoEnBandeja(aviso));
                 Assert.Empty(Tarjetas(principal));
                 Assert.False(Visible(principal, "MenuMisLocales"));
                 principal.Close();
