@@ -116,12 +116,10 @@ namespace NigthNav.modelo
         // Crea la imagen de la base de datos
         public static Image CrearImagen(byte[] arrayImg)
         {
-            Image imagen;
             // Null bytes make the stream constructor throw, and bytes that are not an image make
             // FromStream throw. The DAOs call this only after a DBNull check. The stream stays
             // open, because the image reads from it for as long as it lives.
-            imagen = Image.FromStream(new MemoryStream(arrayImg));
-            return imagen;
+            return Image.FromStream(new MemoryStream(arrayImg));
         }
 
         // Traduce una imagen a byte[]
