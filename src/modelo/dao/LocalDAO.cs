@@ -50,9 +50,9 @@ namespace NigthNav.modelo.dao
                         cmd.Parameters.AddWithValue("@TipoLocal", l.LocalTipo.Id);
                         cmd.Parameters.AddWithValue("@Administrador", l.Admin.Id);
                         cmd.Parameters.AddWithValue("@Enlace", l.Enlace);
-                        // This conversion runs before the try block, so an Imagen that is not an
-                        // Image throws to the caller rather than reaching the retry.
-                        cmd.Parameters.AddWithValue("@Imagen", Metodos.TraducirBlob((Image)l.Imagen));
+                        // This conversion runs before the try block, so the retry does not cover
+                        // it.
+                        cmd.Parameters.AddWithValue("@Imagen", Metodos.TraducirBlob(l.Imagen));
                     }
                     cmd.CommandText = query;
                     try
@@ -177,7 +177,7 @@ namespace NigthNav.modelo.dao
                         // shown here.
                         if (l.Imagen != null)
                         {
-                            command.Parameters.AddWithValue("@Imagen", Metodos.TraducirBlob((Image)l.Imagen));
+                            command.Parameters.AddWithValue("@Imagen", Metodos.TraducirBlob(l.Imagen));
                         }
                         command.ExecuteNonQuery();
                     }
