@@ -12,14 +12,9 @@ namespace NigthNav.Tests
 {
     public class PantallasDuenoTests
     {
-        static Form Contenido(FrmPrincipal principal)
-        {
-            return Ui.Campo<Panel>(principal, "PanelContenido").Controls.OfType<Form>().Single();
-        }
-
         static FrmVistaLocalAdmin[] Tarjetas(FrmPrincipal principal)
         {
-            return Ui.Campo<FlowLayoutPanel>(Contenido(principal), "PanelLocales").Controls.OfType<FrmVistaLocalAdmin>().ToArray();
+            return Ui.Campo<FlowLayoutPanel>(Ui.Contenido(principal), "PanelLocales").Controls.OfType<FrmVistaLocalAdmin>().ToArray();
         }
 
         static bool Visible(FrmPrincipal principal, string menu)
@@ -88,7 +83,7 @@ namespace NigthNav.Tests
                 Ui.Pulsar(principal, "MenuMisLocales_Click");
                 Ui.Pulsar(Tarjetas(principal).Single(), "PctEditar_Click");
 
-                FrmDatosLocal datos = (FrmDatosLocal)Contenido(principal);
+                FrmDatosLocal datos = (FrmDatosLocal)Ui.Contenido(principal);
                 Assert.Equal(l.Nombre, Ui.Campo<TextBox>(datos, "TxtNombre").Text);
                 Ui.Campo<TextBox>(datos, "TxtNombre").Text = l.Nombre + " 2";
                 Ui.Campo<TextBox>(datos, "TxtAforo").Text = "250";
@@ -114,7 +109,7 @@ namespace NigthNav.Tests
                 Ui.Pulsar(principal, "MenuMisLocales_Click");
                 Ui.Pulsar(Tarjetas(principal).Single(), "PctInsertarEvento_Click");
 
-                FrmNuevoEvento evento = (FrmNuevoEvento)Contenido(principal);
+                FrmNuevoEvento evento = (FrmNuevoEvento)Ui.Contenido(principal);
                 Assert.Equal("El nombre del evento no puede estar vacío.", Ui.Responder(() => Ui.Pulsar(evento, "BtnGuardar_Click"), DialogResult.OK));
                 Ui.Campo<TextBox>(evento, "TxtNombre").Text = "Noche Techno";
                 Ui.Campo<NumericUpDown>(evento, "NudPrecio").Value = 8.5m;
@@ -125,7 +120,7 @@ namespace NigthNav.Tests
                 Evento guardado = EventoDAO.SelectEventosPorLocalMasHoy(l).Single();
                 Assert.Equal(new object[] { "Noche Techno", 8.5, DateTime.Today.AddDays(3), "23:30:00" },
                     new object[] { guardado.Nombre, guardado.Precio, DateTime.Parse(guardado.Fecha), guardado.Hora });
-                Assert.IsType<FrmMisLocales>(Contenido(principal));
+                Assert.IsType<FrmMisLocales>(Ui.Contenido(principal));
                 principal.Close();
             });
         }
@@ -172,7 +167,7 @@ namespace NigthNav.Tests
                 principal.Show();
                 Assert.False(Visible(principal, "MenuMisLocales"));
                 Ui.Pulsar(principal, "MenuSolicitarLocal_Click");
-                FrmDatosLocal datos = (FrmDatosLocal)Contenido(principal);
+                FrmDatosLocal datos = (FrmDatosLocal)Ui.Contenido(principal);
                 Func<string> guardar = () => Ui.Responder(() => Ui.Pulsar(datos, "BtnGuardar_Click"), DialogResult.OK);
 
                 Assert.Equal("El nombre del local no puede estar vacío.", guardar());

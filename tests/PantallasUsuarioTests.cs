@@ -19,15 +19,10 @@ namespace NigthNav.Tests
             return llenas;
         }
 
-        static Form Contenido(FrmPrincipal principal)
-        {
-            return Ui.Campo<Panel>(principal, "PanelContenido").Controls.OfType<Form>().Single();
-        }
-
         static T Tarjeta<T>(FrmPrincipal principal, string menu, Local l) where T : Form
         {
             Ui.Pulsar(principal, menu);
-            return Ui.Campo<FlowLayoutPanel>(Contenido(principal), "PanelLocales").Controls.OfType<T>()
+            return Ui.Campo<FlowLayoutPanel>(Ui.Contenido(principal), "PanelLocales").Controls.OfType<T>()
                 .Single(t => Ui.Campo<Label>(t, "LblNombre").Text == l.Nombre);
         }
 
@@ -44,7 +39,7 @@ namespace NigthNav.Tests
                 Assert.True(Ui.Campo<ToolStripMenuItem>(principal, "MenuAdministracion").Available);
                 Ui.Pulsar(Tarjeta<FrmVistaLocalAprobarAdmin>(principal, "MenuAdministracion_Click", l), "PctAceptar_Click");
 
-                Assert.DoesNotContain(Ui.Campo<FlowLayoutPanel>(Contenido(principal), "PanelLocales").Controls.Cast<Form>(),
+                Assert.DoesNotContain(Ui.Campo<FlowLayoutPanel>(Ui.Contenido(principal), "PanelLocales").Controls.Cast<Form>(),
                     t => Ui.Campo<Label>(t, "LblNombre").Text == l.Nombre);
                 principal.Close();
             });
@@ -132,15 +127,15 @@ namespace NigthNav.Tests
                 Assert.Equal(0, Estrellas(tarjeta));
 
                 tarjeta.Controls.OfType<Button>().Single(b => b.Name == "BtnMasDetalles").PerformClick();
-                FrmDetallesLocal detalles = (FrmDetallesLocal)Contenido(principal);
+                FrmDetallesLocal detalles = (FrmDetallesLocal)Ui.Contenido(principal);
                 Assert.Equal(l.Nombre, Ui.Campo<Label>(detalles, "LblNombre").Text);
                 Assert.Contains("22:00:00  Sesion (6€)", Ui.Campo<ListBox>(detalles, "LstEventos").Items.Cast<string>().Single());
 
                 Ui.Pulsar(principal, "MenuHistorial_Click");
-                FrmVistaLocalUsuario[] historial = Ui.Campo<FlowLayoutPanel>(Contenido(principal), "PanelLocales").Controls.OfType<FrmVistaLocalUsuario>().ToArray();
+                FrmVistaLocalUsuario[] historial = Ui.Campo<FlowLayoutPanel>(Ui.Contenido(principal), "PanelLocales").Controls.OfType<FrmVistaLocalUsuario>().ToArray();
                 Assert.Equal(new[] { l.Nombre, antes.Nombre }, historial.Select(t => Ui.Campo<Label>(t, "LblNombre").Text));
                 historial[1].Controls.OfType<Button>().Single(b => b.Name == "BtnMasDetalles").PerformClick();
-                Assert.Equal(antes.Nombre, Ui.Campo<Label>(Contenido(principal), "LblNombre").Text);
+                Assert.Equal(antes.Nombre, Ui.Campo<Label>(Ui.Contenido(principal), "LblNombre").Text);
                 principal.Close();
             });
         }
@@ -157,13 +152,13 @@ namespace NigthNav.Tests
                 FrmPrincipal principal = new FrmPrincipal(u);
                 principal.Show();
                 Tarjeta<FrmVistaLocalUsuario>(principal, "MenuLocales_Click", l).Controls.OfType<Button>().Single(b => b.Name == "BtnMasDetalles").PerformClick();
-                FrmDetallesLocal detalles = (FrmDetallesLocal)Contenido(principal);
+                FrmDetallesLocal detalles = (FrmDetallesLocal)Ui.Contenido(principal);
                 Ui.Campo<NumericUpDown>(detalles, "NudReputacion").Value = 1;
                 Ui.Pulsar(detalles, "BtnValorar_Click");
                 Assert.Equal(3, Estrellas(Tarjeta<FrmVistaLocalUsuario>(principal, "MenuLocales_Click", l)));
 
                 Tarjeta<FrmVistaLocalUsuario>(principal, "MenuLocales_Click", l).Controls.OfType<Button>().Single(b => b.Name == "BtnMasDetalles").PerformClick();
-                detalles = (FrmDetallesLocal)Contenido(principal);
+                detalles = (FrmDetallesLocal)Ui.Contenido(principal);
                 Assert.Equal(1, Ui.Campo<NumericUpDown>(detalles, "NudReputacion").Value);
                 Ui.Campo<NumericUpDown>(detalles, "NudReputacion").Value = 5;
                 Ui.Pulsar(detalles, "BtnValorar_Click");

@@ -70,6 +70,12 @@ namespace NigthNav.Tests
             return (T)Campo(o.GetType(), nombre).GetValue(o);
         }
 
+        /// <summary>The form that the main window shows in its panel.</summary>
+        public static Form Contenido(Form principal)
+        {
+            return Campo<Panel>(principal, "PanelContenido").Controls.OfType<Form>().Single();
+        }
+
         /// <summary>Runs a private event handler as a click on its control does.</summary>
         public static void Pulsar(object o, string manejador)
         {
